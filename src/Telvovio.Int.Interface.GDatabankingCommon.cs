@@ -88,10 +88,10 @@ namespace Telvovio.Int.Interface
                 // By default the request asks for statements from DateTime.MinValue up to today.
                 // Together with OnlyNew this means "everything not yet delivered" unless the
                 // caller narrows the range.
-                m_sDateFrom = DateTime.MinValue.ToString(Telvovio.General.GDate.DefaultFormat);
+                m_sDateFrom = DateTime.MinValue.ToString(Telvovio.General.GDate.DefaultFormat, System.Globalization.CultureInfo.InvariantCulture);
                 // DateTime.Today uses the local clock's date, so near midnight the upper bound
                 // depends on the machine's time zone.
-                m_sDateTo = DateTime.Today.ToString(Telvovio.General.GDate.DefaultFormat);
+                m_sDateTo = DateTime.Today.ToString(Telvovio.General.GDate.DefaultFormat, System.Globalization.CultureInfo.InvariantCulture);
                 // OnlyNew defaults to true. Callers must clear it explicitly to get statements
                 // that were already delivered again.
                 m_bOnlyNew = true;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 using Telvovio.General;
@@ -36,6 +37,20 @@ namespace Telvovio.Int.Interface.Tests
             XElement item = xml.Element(Ns + "accounts").Element(DataNs + "Accounts");
             Assert.Equal("2000145399", (string)item.Element(DataNs + "Number"));
             Assert.Equal("800", (string)item.Element(DataNs + "Bankcode"));
+
+            // The defaults keep the exchange form under a culture with another calendar.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+                GDatabankingCommon.GetAccountStatements thai = new GDatabankingCommon.GetAccountStatements();
+                Assert.Equal("0001-01-01", thai.DateFrom);
+                Assert.Equal(DateTime.Today.ToString(GDate.DefaultFormat, CultureInfo.InvariantCulture), thai.DateTo);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
