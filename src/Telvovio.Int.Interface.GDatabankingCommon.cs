@@ -315,9 +315,9 @@ namespace Telvovio.Int.Interface
             /// Certifikát.
             /// </summary>
             [System.Xml.Serialization.XmlElement("return")]
-            public string Certificate {get {return m_oCertificate;} set {m_oCertificate = value;}}
+            public string Certificate {get {return m_sCertificate;} set {m_sCertificate = value;}}
             // Atributy---------------------------------------------------------
-            private string m_oCertificate;
+            private string m_sCertificate;
         }
         #endregion
         #region Definice rozhraní služeb - komplexní datové struktury
